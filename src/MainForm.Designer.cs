@@ -83,6 +83,8 @@ namespace TestCAN
             this.JLbox = new System.Windows.Forms.TextBox();
             this.canOpenBtn = new System.Windows.Forms.Button();
             this.canOpenSincBtn = new System.Windows.Forms.Button();
+            this.calcBtn = new System.Windows.Forms.Button();
+            this.simBtn = new System.Windows.Forms.Button();
             this.menuStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -546,11 +548,33 @@ namespace TestCAN
             this.canOpenSincBtn.UseVisualStyleBackColor = true;
             this.canOpenSincBtn.Click += new System.EventHandler(this.canOpenSincBtn_Click);
             // 
+            // calcBtn
+            // 
+            this.calcBtn.Location = new System.Drawing.Point(418, 169);
+            this.calcBtn.Name = "calcBtn";
+            this.calcBtn.Size = new System.Drawing.Size(95, 38);
+            this.calcBtn.TabIndex = 32;
+            this.calcBtn.Text = "Angle Calculator";
+            this.calcBtn.UseVisualStyleBackColor = true;
+            this.calcBtn.Click += new System.EventHandler(this.calcBtn_Click);
+            // 
+            // simBtn
+            // 
+            this.simBtn.Location = new System.Drawing.Point(15, 140);
+            this.simBtn.Name = "simBtn";
+            this.simBtn.Size = new System.Drawing.Size(121, 23);
+            this.simBtn.TabIndex = 33;
+            this.simBtn.Text = "Angle Simulator";
+            this.simBtn.UseVisualStyleBackColor = true;
+            this.simBtn.Click += new System.EventHandler(this.simBtn_Click);
+            // 
             // MainForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(530, 292);
+            this.Controls.Add(this.simBtn);
+            this.Controls.Add(this.calcBtn);
             this.Controls.Add(this.canOpenSincBtn);
             this.Controls.Add(this.canOpenBtn);
             this.Controls.Add(this.JLbox);
@@ -636,5 +660,7 @@ namespace TestCAN
         private System.Windows.Forms.ToolStripMenuItem flowMenu;
         private System.Windows.Forms.Button canOpenBtn;
         private System.Windows.Forms.Button canOpenSincBtn;
+        private System.Windows.Forms.Button calcBtn;
+        private System.Windows.Forms.Button simBtn;
     }
 }

@@ -40,7 +40,7 @@ namespace TestCAN
         /// <summary>
         /// Every test form field gets a placeholder instance with handle 0 and is never shown, so
         /// the Visible checks in the click handlers and in updateBtn_Click can run before the user
-        /// opens anything. angleSim and angleCalc get no placeholder.
+        /// opens anything.
         /// </summary>
         public MainForm()
         {
@@ -63,6 +63,8 @@ namespace TestCAN
             canOpen = new CanOpen(0, "");
             canOpenSinc = new CanOpenSinc(0, "");
             flowMeter = new FlowMeter(0);
+            angleSim = new AngleSim();
+            angleCalc = new AngleCalc();
             // The special products menu, the JL search box and the JL button start hidden.
             specialDropdown.Visible = false;
             JLlibraryPresent = false;
@@ -466,8 +468,7 @@ namespace TestCAN
         }
 
         /// <summary>
-        /// angleSim and angleCalc are never assigned in the constructor, so reading Visible here
-        /// depends on the field having been set beforehand.
+        /// angleSim and angleCalc get their placeholders in the constructor like the other windows.
         /// </summary>
         private void simBtn_Click(object sender, EventArgs e)
         {
