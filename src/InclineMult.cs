@@ -371,8 +371,9 @@ namespace TestCAN
                         else
                             zBoxes[encAdd].Text = val.ToString("#.#");
 
-                        // Encoder specific messages
-                        if (addMask == (0x30FFB900))
+                        // The angle frame 0x10FFB9xx also carries sensitivity and LED weight;
+                        // the 0x10FFA2xx frame carries the temperature.
+                        if (addMask == (0x10FFB900))
                         {
                             // Parse sensitivity data
                             sens = readmsg.DATA[7];
@@ -387,7 +388,7 @@ namespace TestCAN
                             readmsg.DATA[7] &= 7;
                             wBoxes[encAdd].Text = readmsg.DATA[7].ToString();
                         }
-                        else if (addMask == (0x30FFA200))
+                        else if (addMask == (0x10FFA200))
                         {
                             // Temperature is sent with an offset of 100, so 125 shows as 25 and 90
                             // shows as -10.
