@@ -580,12 +580,7 @@ namespace TestCAN
                     if (rxMsg.ID == responseID && Status == TPCANStatus.PCAN_ERROR_OK) // Packet from target device
                     {
                         // Display Info
-                        infoOut.Clear();
-                        infoOut.AppendText("Bootloader Device ID: " + rxMsg.DATA[0].ToString() + "\r\n");
-                        infoOut.AppendText("Major Number: " + rxMsg.DATA[1].ToString() + "\r\n");
-                        infoOut.AppendText("Minor Number: " + rxMsg.DATA[2].ToString() + "\r\n");
-                        infoOut.AppendText("Revision Letter: " + ((char)rxMsg.DATA[3]).ToString() + "\r\n");
-                        infoOut.AppendText("Revision Date: " + rxMsg.DATA[5].ToString() + "/" + rxMsg.DATA[6].ToString() + "/" + rxMsg.DATA[4].ToString());
+                        ShowJ1939Info(infoOut, rxMsg);
 
                         readTimer.Enabled = true; // Restart read timer
                         return;
@@ -601,6 +596,20 @@ namespace TestCAN
                                      MessageBoxIcon.Hand);
             readTimer.Enabled = true; // Restart read timer
             return;
+        }
+
+        /// <summary>
+        /// Shows a J1939 bootloader info reply; the Miller window shows its encoder's reply the
+        /// same way.
+        /// </summary>
+        public static void ShowJ1939Info(TextBox infoOut, TPCANMsg rxMsg)
+        {
+            infoOut.Clear();
+            infoOut.AppendText("Bootloader Device ID: " + rxMsg.DATA[0].ToString() + "\r\n");
+            infoOut.AppendText("Major Number: " + rxMsg.DATA[1].ToString() + "\r\n");
+            infoOut.AppendText("Minor Number: " + rxMsg.DATA[2].ToString() + "\r\n");
+            infoOut.AppendText("Revision Letter: " + ((char)rxMsg.DATA[3]).ToString() + "\r\n");
+            infoOut.AppendText("Revision Date: " + rxMsg.DATA[5].ToString() + "/" + rxMsg.DATA[6].ToString() + "/" + rxMsg.DATA[4].ToString());
         }
 
         private void bootBtn_Click(object sender, EventArgs e)

@@ -123,11 +123,10 @@ namespace TestCAN
                         // repeated values and larger counts leave the trace as it is.
                         if (prevCount != inputHelp.i && inputHelp.i < 300)
                         {
-                            // The value is plotted as 10 minus the count or 10 plus the count. The
-                            // UInt32 subtraction wraps for any count above 10, for example 10 - 12
-                            // gives 4294967294.
+                            // The value is plotted as 10 minus the count or 10 plus the count,
+                            // in decimal, so 10 - 12 gives -2.
                             if ((CANMsg.DATA[3] & 0x30) == 0x10)
-                                countChart.AddValue(10 - inputHelp.i);
+                                countChart.AddValue(10 - (decimal)inputHelp.i);
                             else
                                 countChart.AddValue(10 + inputHelp.i);
                         }
@@ -191,6 +190,11 @@ namespace TestCAN
                         inputHelp.b4 = CANMsg.DATA[7];
                         errorBox.Text = inputHelp.i.ToString();
 
+                    }
+                    else if (CANMsg.ID == 0x10FF1FD6 + AddressOffset)
+                    {
+                        // Reply to Show Bootloader Info.
+                        BootLoader.ShowJ1939Info(infoOut, CANMsg);
                     }
                 }
             }
