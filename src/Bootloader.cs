@@ -122,6 +122,7 @@ namespace TestCAN
             deviceBox.SelectedIndex = 0;
             if (stCode == "DALNONO TEST")
             {
+                deviceBox.Items.Add("Special DALNONO Rotary Encoder");
                 deviceBox.SelectedIndex = deviceBox.FindStringExact("Special DALNONO Rotary Encoder");
                 getTagBtn.Visible = true;
             }

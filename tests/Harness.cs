@@ -26,7 +26,10 @@ namespace TestCAN.Tests
 
         public static T Get<T>(object owner, string field)
         {
-            return (T)owner.GetType().GetField(field, All).GetValue(owner);
+            Type type = owner.GetType();
+            while (type.GetField(field, All) == null)
+                type = type.BaseType;
+            return (T)type.GetField(field, All).GetValue(owner);
         }
 
         public static void Call(object owner, string method, params object[] args)
