@@ -66,7 +66,7 @@ namespace Peak.Can.Basic
     public static class PCANBasic
     {
         public const TPCANHandle PCAN_NONEBUS = 0;
-        public const TPCANHandle PCAN_USBBUS1 = 0x51;
+        const TPCANHandle Channel = 0x51; // PCAN_USB channel 1
         public const uint PCAN_CHANNEL_AVAILABLE = 1;
 
         static Socket bus;
@@ -80,7 +80,7 @@ namespace Peak.Can.Basic
 
         public static TPCANStatus Initialize(TPCANHandle channel, TPCANBaudrate baudrate)
         {
-            if (channel != PCAN_USBBUS1)
+            if (channel != Channel)
                 return TPCANStatus.PCAN_ERROR_ILLHW;
             if (bus != null)
                 return TPCANStatus.PCAN_ERROR_INITIALIZE;
@@ -92,7 +92,7 @@ namespace Peak.Can.Basic
 
         public static TPCANStatus Uninitialize(TPCANHandle channel)
         {
-            if (channel != PCAN_USBBUS1 || bus == null)
+            if (channel != Channel || bus == null)
                 return TPCANStatus.PCAN_ERROR_INITIALIZE;
             bus.Close();
             bus = null;
@@ -101,7 +101,7 @@ namespace Peak.Can.Basic
 
         public static TPCANStatus Write(TPCANHandle channel, ref TPCANMsg msg)
         {
-            if (channel != PCAN_USBBUS1 || bus == null)
+            if (channel != Channel || bus == null)
                 return TPCANStatus.PCAN_ERROR_INITIALIZE;
             byte[] datagram = new byte[6 + msg.LEN];
             BitConverter.GetBytes(msg.ID).CopyTo(datagram, 0);
@@ -118,7 +118,7 @@ namespace Peak.Can.Basic
         {
             msg = new TPCANMsg();
             msg.DATA = new byte[8];
-            if (channel != PCAN_USBBUS1 || bus == null)
+            if (channel != Channel || bus == null)
                 return TPCANStatus.PCAN_ERROR_INITIALIZE;
             if (!bus.Poll(200, SelectMode.SelectRead))
                 return TPCANStatus.PCAN_ERROR_QRCVEMPTY;
@@ -139,7 +139,7 @@ namespace Peak.Can.Basic
 
         public static TPCANStatus GetValue(TPCANHandle channel, TPCANParameter parameter, TPCANChannelInformation[] buffer)
         {
-            buffer[0].channel_handle = PCAN_USBBUS1;
+            buffer[0].channel_handle = Channel;
             buffer[0].channel_condition = PCAN_CHANNEL_AVAILABLE;
             return TPCANStatus.PCAN_ERROR_OK;
         }

@@ -5,40 +5,11 @@ using Xunit;
 
 namespace TestCAN.Tests
 {
-    public class CanOpenSincTests : IDisposable
+    public class CanOpenSincTests : CanOpenWindowTests<CanOpenSinc>
     {
-        readonly Device device = new Device();
-        CanOpenSinc node;
-
-        void Open(string startCode = "", ushort handle = 0x51)
+        protected override CanOpenSinc Create(ushort handle, string startCode)
         {
-            node = new CanOpenSinc(handle, startCode);
-            node.Show();
-            Application.DoEvents();
-        }
-
-        void Start(string startCode = "")
-        {
-            Open(startCode);
-            Ui.Click(node, "startBtn");
-        }
-
-        public void Dispose()
-        {
-            node.Close();
-            device.Dispose();
-        }
-
-        T Find<T>(string name) where T : Control
-        {
-            return Ui.Find<T>(node, name);
-        }
-
-        void Receive(uint id, params byte[] data)
-        {
-            string count = Find<Label>("msgLabel").Text;
-            device.Send(id, data);
-            Ui.Pump(() => Find<Label>("msgLabel").Text != count);
+            return new CanOpenSinc(handle, startCode);
         }
 
         [Fact]

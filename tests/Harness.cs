@@ -86,7 +86,7 @@ namespace TestCAN.Tests
     }
 
     /// <summary>A device on the stand-in bus: a UDP socket on the peer port.</summary>
-    sealed class Device : IDisposable
+    public sealed class Device : IDisposable
     {
         readonly UdpClient socket = new UdpClient(new IPEndPoint(IPAddress.Loopback, 47002));
 
