@@ -3,8 +3,8 @@ using System.Windows.Forms;
 namespace TestCAN
 {
     /// <summary>
-    /// The window of the Brirevan incline sensor tester. Its CAN protocol is not in the source, so the window only
-    /// keeps the channel that the launcher hands it and names it in its caption.
+    /// The window of the Brirevan incline sensor tester. Its CAN protocol is not in the source, so
+    /// the window only keeps the channel that the launcher hands it and names it in its caption.
     /// </summary>
     public class Brirevan : Form
     {
