@@ -840,9 +840,10 @@ namespace TestCAN
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 string temp = "";
-                StreamReader fHex = new StreamReader(openFileDialog1.FileName);
+                StreamReader fHex = null;
                 try
                 {
+                    fHex = new StreamReader(openFileDialog1.FileName);
                     Cursor.Current = Cursors.WaitCursor;
 
                     lineCount = 0;
@@ -988,7 +989,7 @@ namespace TestCAN
                 }
                 finally
                 {
-                    fHex.Close();
+                    fHex?.Close();
                 }
             }
         }
@@ -1046,7 +1047,7 @@ namespace TestCAN
 
             UInt32 currentAddr = 0;
             byte currentPage = 0;
-            UInt16 minAddr;
+            UInt32 minAddr; // 32 bits, so the block after 0xFFF0 ends at 0x10000
             byte[] temp = new byte[16];
             // Reset target and set flag
             if (bootCheck.Checked)
@@ -1137,26 +1138,34 @@ namespace TestCAN
                                             }
                                             tempAddr = currentAddr;
                                             // Merges consecutive short data records into one
-                                            // 16-byte block, placing each at its offset addr % 16.
-                                            // For example, records at 0x0208 (8 bytes) and 0x0200
-                                            // (8 bytes) both land in the 0x0200..0x020F block. The
-                                            // type check stops the merge at the next address or
-                                            // end-of-file record.
+                                            // 16-byte block, placing each byte at its offset
+                                            // (addr + i) % 16. For example, records at 0x0208 (8
+                                            // bytes) and 0x0200 (8 bytes) both land in the
+                                            // 0x0200..0x020F block. The type check stops the merge
+                                            // at the next address or end-of-file record. A record
+                                            // that runs past the block gives only its bytes inside
+                                            // the block and is merged again for the next one.
                                             while ((hexData[tempAddr].addr < minAddr) && (hexData[tempAddr].type == 0x00)) // Reads in entire block of data
                                             {
                                                 for (byte i = 0; i < hexData[tempAddr].len; i++)
                                                 {
-                                                    temp[hexData[tempAddr].addr % 0x10 + i] = hexData[tempAddr].data[i];
+                                                    if (hexData[tempAddr].addr + i < minAddr && hexData[tempAddr].addr + i + 0x10 >= minAddr)
+                                                    {
+                                                        temp[(hexData[tempAddr].addr + i) % 0x10] = hexData[tempAddr].data[i];
+                                                    }
+                                                }
+                                                if (hexData[tempAddr].addr + hexData[tempAddr].len > minAddr)
+                                                {
+                                                    break;
                                                 }
                                                 tempAddr++;
                                             }
-                                            if (tempAddr != currentAddr)
-                                            {
-                                                // Points at the last record that was merged, because
-                                                // currentAddr++ at the bottom of the loop moves past
-                                                // it.
-                                                currentAddr = tempAddr - 1;
-                                            }
+                                            // Points at the record before the next one to merge,
+                                            // because currentAddr++ at the bottom of the loop moves
+                                            // past it. With nothing merged, as in a gap, the current
+                                            // record waits for a later block while this one goes
+                                            // out as 0xFF.
+                                            currentAddr = tempAddr - 1;
 
                                             for (byte i = 0; i < 8; i++)
                                             {
@@ -1240,6 +1249,29 @@ namespace TestCAN
                                 if (!hex_30000005_response(ref txMsg))
                                 {
                                     stopProgram = 3;
+                                }
+                                else if (hexData[currentAddr].len > 8) // The 16-byte XX83 user ID takes a second frame
+                                {
+                                    Application.DoEvents();
+                                    txMsg.LEN = 8;
+                                    for (byte j = 0; j < 8; j++) // Send data to device
+                                    {
+                                        txMsg.DATA[j] = hexData[currentAddr].data[j + 8];
+                                    }
+                                    System.Threading.Thread.Sleep(SLEEP_DELAY);
+
+                                    PCANBasic.Write(Can0ObjHandle, ref txMsg);
+                                    TxTextBox.Text = txMsg.ID.ToString("X");
+                                    for (int i = 0; i < txMsg.LEN; i++)
+                                    {
+                                        TxTextBox.Text += " " + txMsg.DATA[i].ToString("X2");
+                                    }
+
+                                    // Wait for response
+                                    if (!hex_30000005_response(ref txMsg))
+                                    {
+                                        stopProgram = 3;
+                                    }
                                 }
                                 break;
 
@@ -1403,11 +1435,11 @@ namespace TestCAN
                         if (stopProgram == 0)
                         {
 
-                            // The page select is sent for EEPROM only when Clear/Load EEPROM is
-                            // checked, and for config only when Clear/Load Config is checked. This
-                            // matches the data cases above, which skip those pages when the boxes
-                            // are unchecked.
-                            if (eepromBox.Checked || currentPage != 0xF0)
+                            // The page select is sent for EEPROM (0xF0, or 0x31 on XX83) only when
+                            // Clear/Load EEPROM is checked, and for config only when Clear/Load
+                            // Config is checked. This matches the data cases above, which skip
+                            // those pages when the boxes are unchecked.
+                            if (eepromBox.Checked || (currentPage != 0xF0 && currentPage != 0x31))
                             {
                                 if (configBox.Checked || currentPage != 0x30)
                                 {
@@ -1774,10 +1806,10 @@ namespace TestCAN
                                 }
                                 else
                                 {
-                                    // The config page second frame carries 6 bytes. With the first
-                                    // 8 bytes, that makes the 14-byte record used for non-XX83
-                                    // devices.
-                                    for (int i = 0; i < 6; i++)
+                                    // The config page second frame carries the rest of the record:
+                                    // 6 bytes of the 14-byte record of non-XX83 devices, 2 bytes of
+                                    // the 10-byte XX83 record.
+                                    for (int i = 0; i < hexData[lineCnt].len - 8; i++)
                                     {
                                         hexData[lineCnt].data[i + 8] = txMsg.DATA[i];
                                     }
@@ -2240,7 +2272,9 @@ namespace TestCAN
                     MessageBoxIcon.Hand);
                 errorForm.update_error(Status.ToString("X"));
             }
-            else
+            // An empty queue, or a low byte below 0xD4 that wraps past the box's maximum, leaves the
+            // tag as it is.
+            else if (Status == TPCANStatus.PCAN_ERROR_OK && (rxMsg.ID & 0xFF) - 0xD4 <= tagBox.Maximum)
             {
                 // The tag is taken as the low byte of the next received ID minus 0xD4. For
                 // example, ID 0x10FF1FD6 gives tag 2.

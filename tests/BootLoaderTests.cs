@@ -53,6 +53,11 @@ namespace TestCAN.Tests
             }
         }
 
+        public void Send(uint id, params byte[] data)
+        {
+            bus.Send(id, data);
+        }
+
         public void Dispose()
         {
             running = false;
@@ -277,6 +282,40 @@ namespace TestCAN.Tests
             Assert.Equal("CFF0101 2: FF", frames.Last());
         }
 
+        /// <summary>Loads the file and returns the data bytes the device got, in hex.</summary>
+        string Load(params string[] records)
+        {
+            File.WriteAllLines(hexPath, records);
+            Assert.Empty(OpenHexFile());
+            int before = device.Frames.Length;
+            Assert.Equal(new[] { "Program successfully loaded!" }, Ui.Answer(() => Click("loadBtn")));
+            return string.Concat(device.Frames.Skip(before).Where(f => f.StartsWith("CFF0103 2: ") && f.Length > 14).Select(f => f.Substring(10)));
+        }
+
+        static string Hex(IEnumerable<byte> data)
+        {
+            return string.Concat(data.Select(b => " " + b.ToString("X2")));
+        }
+
+        [Fact]
+        public void LoadAnXX83FileSendsTheWholeIdAndLeavesEepromOut()
+        {
+            Open();
+            Find<ComboBox>("deviceBox").SelectedIndex = Find<ComboBox>("deviceBox").FindStringExact("J1939 SINC/SGAM (AS3MKA)");
+            Click("startBtn");
+            Assert.Equal(Hex(Block(0x10).Concat(Block(0x80))), Load(Record(0, 4, 0, 0), Record(0x0200, 0, Block(0x10)),
+                Record(0, 4, 0, 0x20), Record(0, 0, Block(0x80)), Record(0, 4, 0, 0x31), Record(0, 0, Block(0x90)), Record(0, 1)));
+            Assert.Equal(new[] { "CFF0003 2: 00 02 00 00 1D 00 00 00", "CFF0003 2: 00 02 00 00 1D 00 00 00", "CFF0003 2: 00 00 20 00 1D 00 00 00", "CFF0003 2: FF 00 F0 00 1D 00 00 00" },
+                device.Frames.Where(f => f.StartsWith("CFF0003")));
+
+            // Unoptimized files (the box is hidden at load): two half blocks at 0x0200, a gap to
+            // 0x0238 and a record across 0x0240; the gap goes out as 0xFF.
+            Find<CheckBox>("unBox").Checked = true;
+            byte[] empty = Enumerable.Repeat((byte)0xFF, 40).ToArray();
+            Assert.Equal(Hex(Block(0x10).Concat(empty).Concat(Block(0x38)).Concat(empty.Take(8))),
+                Load(Record(0, 4, 0, 0), Record(0x0200, 0, Block(0x10, 8)), Record(0x0208, 0, Block(0x18, 8)), Record(0x0238, 0, Block(0x38)), Record(0, 1)));
+        }
+
         [Fact]
         public void LoadStopsOnTimeoutAbortAnd500k()
         {
@@ -308,14 +347,20 @@ namespace TestCAN.Tests
         }
 
         [Fact]
-        public void SetAndResetAddressSendTheTag()
+        public void GetSetAndResetTheAddressTag()
         {
             Open("DALNONO TEST");
             Click("startBtn");
             Find<NumericUpDown>("tagBox").Value = 3;
+            Click("getTagBtn");
+            Assert.Equal(3, Find<NumericUpDown>("tagBox").Value);
             Click("setAddBtn");
             Click("resetAddBtn");
             Assert.Equal(new[] { "18FFAB27 2: FF FF 7F 03 00 00 00 00", "18FFAE27 2: FF FF 7F 00 00 00 00 00" }, FramesAfter(0));
+            device.Send(0x10FF1FD6, 0);
+            Thread.Sleep(100);
+            Click("getTagBtn");
+            Assert.Equal(2, Find<NumericUpDown>("tagBox").Value);
         }
     }
 }
