@@ -174,6 +174,7 @@ namespace TestCAN
                 // A received frame is matched to an existing row by its hex ID together with the
                 // "R" marker, so the same ID can have one received row and one sent row without
                 // their counts mixing.
+                bool updated = false;
                 for (int j = 0; j < MessageView.Items.Count; j++)
                 {
                     if ((MessageView.Items[j].SubItems[0].Text == msg.ID.ToString("X")) && (MessageView.Items[j].SubItems[4].Text == "R"))
@@ -191,11 +192,14 @@ namespace TestCAN
                         uint count_tmp = uint.Parse(MessageView.Items[j].SubItems[3].Text);
                         count_tmp += 1;
                         MessageView.Items[j].SubItems[3].Text = count_tmp.ToString();
-                        // This return leaves the tick after one matched frame, not just the
-                        // search, so at most one frame that updates an existing row is handled per
-                        // tick.
-                        return;
+                        updated = true;
+                        break;
                     }
+                }
+                // A frame that updated its row is done, and the tick goes on to the next frame.
+                if (updated)
+                {
+                    continue;
                 }
 
                 int r_id = MessageView.Items.Count;
@@ -211,9 +215,8 @@ namespace TestCAN
                 {
                     MessageView.Items[r_id].SubItems[2].Text += " " + msg.DATA[k].ToString("X2");
                 }
+                // Rows start with a count of "1".
                 MessageView.Items[r_id].SubItems[3].Text = "1";
-                // A new row also ends the tick, since the loop then reaches its next read only if
-                // this frame did not return; rows start with a count of "1".
                 MessageView.Items[r_id].SubItems[4].Text = "R";
             }
         }
@@ -236,7 +239,6 @@ namespace TestCAN
             if(Stat != TPCANStatus.PCAN_ERROR_OK)
             {
                 MessageBox.Show(@"Cannot connect to specified CAN connection","Connection error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                errorForm.update_error(Stat.ToString("X"));
                 errorForm.update_error(Stat.ToString("X"));
                 startBtn.Enabled = true;
                 stopBtn.Enabled = false;

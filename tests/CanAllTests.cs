@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
 using Peak.Can.Basic;
@@ -98,6 +99,13 @@ namespace TestCAN.Tests
                     device.Send(0x10FFBBDB, 1, 2, 3, 4, 5, 6, 7, 8);
                     Ui.Pump(() => Rows(tool).Length == 3 && Rows(tool)[1].EndsWith("|2|R"));
                     Assert.Equal(new[] { "123|1|00|1|T", "123|1|CC|2|R", "10FFBBDB|8|01 02 03 04 05 06 07 08|1|R" }, Rows(tool));
+                    // Frames of a known ID that queue up between ticks are all taken in one tick.
+                    Ui.Get<Timer>(tool, "readTimer").Enabled = false;
+                    for (int n = 0; n < 5; n++)
+                        device.Send(0x123, 0xDD);
+                    System.Threading.Thread.Sleep(100);
+                    Ui.Call(tool, "readTimer_Tick", null, EventArgs.Empty);
+                    Assert.Equal("123|1|DD|7|R", Rows(tool)[1]);
                 }
                 finally { tool.Close(); }
             }
