@@ -437,7 +437,7 @@ namespace TestCAN
             saveBtn.Enabled = false;
             nmtBtn.Enabled = false;
 
-            Status = PCANBasic.Uninitialize(Can0ObjHandle);
+            PCANBasic.Uninitialize(Can0ObjHandle);
             msgCount = 0;
             hbCount = 0;
             msgLabel.Text = "Messages:";

@@ -268,7 +268,7 @@ namespace TestCAN
             setupGroup.Enabled = false;
             nmtBtn.Enabled = false;
             zeroBtn.Enabled = false;
-            Status = PCANBasic.Uninitialize(Can0ObjHandle);
+            PCANBasic.Uninitialize(Can0ObjHandle);
 
             msgCount = 0;
             hbCount = 0;

@@ -64,7 +64,10 @@ namespace TestCAN
                 Status = PCANBasic.Read(Can0ObjHandle, out msg);
                 if (Status != TPCANStatus.PCAN_ERROR_QRCVEMPTY)
                 {
-                    if (Status != TPCANStatus.PCAN_ERROR_OK || msg.LEN < 8)
+                    // A frame shorter than eight bytes stops the session only when it comes from
+                    // this sensor (source-address byte DB plus the offset); one from another node
+                    // on the bus matches none of the IDs below.
+                    if (Status != TPCANStatus.PCAN_ERROR_OK || msg.LEN < 8 && (msg.ID & 0xFF) == 0xDB + AddressOffset)
                     {
                         // Called directly as well as from the button, so it must tolerate running
                         // while a tick is in progress.
@@ -378,7 +381,7 @@ namespace TestCAN
             
             // The timer stops before Uninitialize so no tick reads from a released channel.
             readTimer.Enabled = false;
-            Status = PCANBasic.Uninitialize(Can0ObjHandle);
+            PCANBasic.Uninitialize(Can0ObjHandle);
 
             xposGauge.Value = 0;
             yposGauge.Value = 0;

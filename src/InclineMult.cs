@@ -488,7 +488,7 @@ namespace TestCAN
             xhelper.Close();
 
             // Releases the used CAN handle/Hardware. Connections can now by initialized by other applications.
-            Status = PCANBasic.Uninitialize(Can0ObjHandle);
+            PCANBasic.Uninitialize(Can0ObjHandle);
 
             // Reset data boxes
             for (int i = 0; i < 8; i++)
@@ -512,8 +512,10 @@ namespace TestCAN
 
         private void InclineMult_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Runs on every close, including when no connection was ever opened.
+            // Runs on every close, including when no connection was ever opened. A log left open
+            // by closing without Stop is closed here.
             PCANBasic.Uninitialize(Can0ObjHandle);
+            xhelper?.Close();
             errorForm.Close();
         }
 

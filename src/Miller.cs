@@ -85,10 +85,10 @@ namespace TestCAN
 
                 if (this.Status == TPCANStatus.PCAN_ERROR_QRCVEMPTY)
                     break;
-                // Any status other than OK, or a frame shorter than eight bytes, stops the
-                // session. The data bytes 4 to 7 are read without a check on ID, so a short frame
-                // from any node on the bus also counts as a fault.
-                if ((uint)this.Status != 0 || CANMsg.LEN < 8)
+                // Any status other than OK, or a frame shorter than eight bytes from this encoder
+                // (source-address byte D6 plus the offset), stops the session. A short frame from
+                // another node on the bus matches none of the IDs below and is passed over.
+                if ((uint)this.Status != 0 || CANMsg.LEN < 8 && (CANMsg.ID & 0xFF) == 0xD6 + AddressOffset)
                 {
                     // Stop runs first, so the bus is released and both timers are off before the
                     // modal box blocks the UI thread.
@@ -272,7 +272,7 @@ namespace TestCAN
             readTimer.Enabled = false;
             // Uninitialize is called every time, even when Stop comes from the read-error path;
             // FormClosing calls it again on exit.
-            Status = PCANBasic.Uninitialize(Can0ObjHandle);
+            PCANBasic.Uninitialize(Can0ObjHandle);
 
             showCount.Clear();
             normBox.Clear();

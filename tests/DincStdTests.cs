@@ -184,6 +184,11 @@ namespace TestCAN.Tests
                 DincStd dinc = Start();
                 try
                 {
+                    // A short frame from another node on the bus is counted but stops nothing.
+                    device.Send(0x18FEF100, 1, 2);
+                    device.Send(0x10FFBBDB, Angles);
+                    Ui.Pump(() => Text(dinc, "messageLabel") == "Messages: 2");
+                    Assert.Equal("-30", Text(dinc, "xBox"));
                     device.Send(0x10FFBBDB, 1, 2, 3, 4);
                     Ui.Pump(() => Ui.Find<Button>(dinc, "startBtn").Enabled);
                     Assert.False(Ui.Find<GroupBox>(dinc, "setupGroup").Enabled);

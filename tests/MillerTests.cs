@@ -131,6 +131,9 @@ namespace TestCAN.Tests
         {
             var shown = Ui.Answer(() =>
             {
+                // A short frame from another node on the bus is no fault.
+                device.Send(0x18FEF100, 1, 2);
+                Receive("RxTextBox", 0x10FFAAD6, 0, 0, 0, 0x10, 7, 0, 0, 0);
                 device.Send(0x10FFAAD6, 1, 2);
                 Ui.Pump(() => Ui.Find<Button>(miller, "startBtn").Enabled);
             });
