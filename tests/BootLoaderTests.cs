@@ -156,6 +156,21 @@ namespace TestCAN.Tests
             finally { answer.Dispose(); }
         }
 
+        /// <summary>Opens and loads the hex file and returns the data bytes the device got, in hex.</summary>
+        string Load()
+        {
+            Assert.Empty(OpenHexFile());
+            int before = device.Frames.Length;
+            Assert.Equal(new[] { "Program successfully loaded!" }, Ui.Answer(() => Click("loadBtn")));
+            string data = "CFF01" + boot.deviceID.ToString("X2") + " 2: ";
+            return string.Concat(device.Frames.Skip(before).Where(f => f.StartsWith(data) && f.Length > 14).Select(f => f.Substring(10)));
+        }
+
+        static string Hex(IEnumerable<byte> data)
+        {
+            return string.Concat(data.Select(b => " " + b.ToString("X2")));
+        }
+
         [Fact]
         public void TheDeviceChoiceSetsItsIds()
         {
@@ -268,33 +283,14 @@ namespace TestCAN.Tests
         {
             Start();
             WriteHexFile();
-            OpenHexFile();
             Find<CheckBox>("eepromBox").Checked = true;
-            var shown = Ui.Answer(() => Click("loadBtn"));
-            Assert.Equal(new[] { "Program successfully loaded!" }, shown);
+            Assert.Equal(Hex(Block(0x10).Concat(Block(0x20)).Concat(Block(0x60))), Load());
             Assert.Equal("PG:Record 8 of 8", Find<TextBox>("progressBox").Text);
             string[] frames = device.Frames;
             Assert.Equal("1CFF0BF9 2: AA 55 FF 00 00 00 00 00", frames[0]);
             Assert.Equal(new[] { "CFF0001 2: 00 02 00 00 1D 00 00 00", "CFF0001 2: 00 02 00 00 1D 00 00 00", "CFF0001 2: 00 00 F0 00 1D 00 00 00", "CFF0001 2: FF 00 F0 00 1D 00 00 00" },
                 frames.Where(f => f.StartsWith("CFF0001")));
-            string sent = string.Concat(frames.Where(f => f.StartsWith("CFF0101 2: ") && f.Length > 14).Select(f => f.Substring(10)));
-            Assert.Equal(string.Concat(Block(0x10).Concat(Block(0x20)).Concat(Block(0x60)).Select(b => " " + b.ToString("X2"))), sent);
             Assert.Equal("CFF0101 2: FF", frames.Last());
-        }
-
-        /// <summary>Loads the file and returns the data bytes the device got, in hex.</summary>
-        string Load(params string[] records)
-        {
-            File.WriteAllLines(hexPath, records);
-            Assert.Empty(OpenHexFile());
-            int before = device.Frames.Length;
-            Assert.Equal(new[] { "Program successfully loaded!" }, Ui.Answer(() => Click("loadBtn")));
-            return string.Concat(device.Frames.Skip(before).Where(f => f.StartsWith("CFF0103 2: ") && f.Length > 14).Select(f => f.Substring(10)));
-        }
-
-        static string Hex(IEnumerable<byte> data)
-        {
-            return string.Concat(data.Select(b => " " + b.ToString("X2")));
         }
 
         [Fact]
@@ -303,8 +299,9 @@ namespace TestCAN.Tests
             Open();
             Find<ComboBox>("deviceBox").SelectedIndex = Find<ComboBox>("deviceBox").FindStringExact("J1939 SINC/SGAM (AS3MKA)");
             Click("startBtn");
-            Assert.Equal(Hex(Block(0x10).Concat(Block(0x80))), Load(Record(0, 4, 0, 0), Record(0x0200, 0, Block(0x10)),
-                Record(0, 4, 0, 0x20), Record(0, 0, Block(0x80)), Record(0, 4, 0, 0x31), Record(0, 0, Block(0x90)), Record(0, 1)));
+            File.WriteAllLines(hexPath, new[] { Record(0, 4, 0, 0), Record(0x0200, 0, Block(0x10)),
+                Record(0, 4, 0, 0x20), Record(0, 0, Block(0x80)), Record(0, 4, 0, 0x31), Record(0, 0, Block(0x90)), Record(0, 1) });
+            Assert.Equal(Hex(Block(0x10).Concat(Block(0x80))), Load());
             Assert.Equal(new[] { "CFF0003 2: 00 02 00 00 1D 00 00 00", "CFF0003 2: 00 02 00 00 1D 00 00 00", "CFF0003 2: 00 00 20 00 1D 00 00 00", "CFF0003 2: FF 00 F0 00 1D 00 00 00" },
                 device.Frames.Where(f => f.StartsWith("CFF0003")));
 
@@ -312,8 +309,8 @@ namespace TestCAN.Tests
             // 0x0238 and a record across 0x0240; the gap goes out as 0xFF.
             Find<CheckBox>("unBox").Checked = true;
             byte[] empty = Enumerable.Repeat((byte)0xFF, 40).ToArray();
-            Assert.Equal(Hex(Block(0x10).Concat(empty).Concat(Block(0x38)).Concat(empty.Take(8))),
-                Load(Record(0, 4, 0, 0), Record(0x0200, 0, Block(0x10, 8)), Record(0x0208, 0, Block(0x18, 8)), Record(0x0238, 0, Block(0x38)), Record(0, 1)));
+            File.WriteAllLines(hexPath, new[] { Record(0, 4, 0, 0), Record(0x0200, 0, Block(0x10, 8)), Record(0x0208, 0, Block(0x18, 8)), Record(0x0238, 0, Block(0x38)), Record(0, 1) });
+            Assert.Equal(Hex(Block(0x10).Concat(empty).Concat(Block(0x38)).Concat(empty.Take(8))), Load());
         }
 
         [Fact]
