@@ -103,12 +103,12 @@ namespace TestCAN
 		public AngleCalc()
 		{
 			InitializeComponent();
-			xposGauge.Value = (float)(double)xBox.Value;
-			yposGauge.Value = (float)(double)yBox.Value;
-			zposGauge.Value = (float)(double)zBox.Value;
-			xoutGauge.Value = (float)(double)xOut.Value;
-			youtGauge.Value = (float)(double)yOut.Value;
-			zoutGauge.Value = (float)(double)zOut.Value;
+			xposGauge.Value = (float)xBox.Value;
+			yposGauge.Value = (float)yBox.Value;
+			zposGauge.Value = (float)zBox.Value;
+			xoutGauge.Value = (float)xOut.Value;
+			youtGauge.Value = (float)yOut.Value;
+			zoutGauge.Value = (float)zOut.Value;
 			// Checking yzRad here also runs radios_changed, which resets the step state before the
 			// first vectors are drawn.
 			yzRad.Checked = true;
@@ -213,26 +213,26 @@ namespace TestCAN
 		{
 			if (xyRad.Checked && Math.Abs(zBox.Value) < 90m)
 			{
-				decimal value = xOut.Value;
+				decimal before = xOut.Value;
 				step_calc(ref yNeg, ref xBox, zBox.Value);
 				yBtn_Click(sender, e);
-				changeBox.Value = xOut.Value - value;
+				changeBox.Value = xOut.Value - before;
 				return;
 			}
 			if (xzRad.Checked && Math.Abs(yBox.Value) < 90m)
 			{
-				decimal value2 = zOut.Value;
+				decimal before = zOut.Value;
 				step_calc(ref xNeg, ref zBox, yBox.Value);
 				xBtn_Click(sender, e);
-				changeBox.Value = zOut.Value - value2;
+				changeBox.Value = zOut.Value - before;
 				return;
 			}
 			if (yzRad.Checked && Math.Abs(xBox.Value) < 90m)
 			{
-				decimal value3 = yOut.Value;
+				decimal before = yOut.Value;
 				step_calc(ref zNeg, ref yBox, xBox.Value);
 				zBtn_Click(sender, e);
-				changeBox.Value = yOut.Value - value3;
+				changeBox.Value = yOut.Value - before;
 			}
 		}
 
@@ -245,24 +245,24 @@ namespace TestCAN
 		/// </summary>
 		private void step_calc(ref CheckBox chk, ref NumericUpDown dyn, decimal stat)
 		{
-			for (byte b = 1; b <= 4; b = (byte)(b + 1))
+			for (byte b = 1; b <= 4; b++)
 			{
 				if (flip)
 				{
-					decimal num = dyn.Value - stepBox.Value;
-					if (num >= -90.01m + Math.Abs(stat) && num <= 90.01m - Math.Abs(stat))
+					decimal lower = dyn.Value - stepBox.Value;
+					if (lower >= -90.01m + Math.Abs(stat) && lower <= 90.01m - Math.Abs(stat))
 					{
-						dyn.Value = num;
+						dyn.Value = lower;
 						break;
 					}
 					flip = false;
 					chk.Checked = false;
 					continue;
 				}
-				decimal num2 = dyn.Value + stepBox.Value;
-				if (num2 >= -90.01m + Math.Abs(stat) && num2 <= 90.01m - Math.Abs(stat))
+				decimal higher = dyn.Value + stepBox.Value;
+				if (higher >= -90.01m + Math.Abs(stat) && higher <= 90.01m - Math.Abs(stat))
 				{
-					dyn.Value = num2;
+					dyn.Value = higher;
 					break;
 				}
 				flip = true;
@@ -397,12 +397,12 @@ namespace TestCAN
 
 		private void update_gauges()
 		{
-			xposGauge.Value = (float)(double)xBox.Value;
-			yposGauge.Value = (float)(double)yBox.Value;
-			zposGauge.Value = (float)(double)zBox.Value;
-			xoutGauge.Value = (float)(double)xOut.Value;
-			youtGauge.Value = (float)(double)yOut.Value;
-			zoutGauge.Value = (float)(double)zOut.Value;
+			xposGauge.Value = (float)xBox.Value;
+			yposGauge.Value = (float)yBox.Value;
+			zposGauge.Value = (float)zBox.Value;
+			xoutGauge.Value = (float)xOut.Value;
+			youtGauge.Value = (float)yOut.Value;
+			zoutGauge.Value = (float)zOut.Value;
 		}
 
 		private void update_originals()
@@ -415,12 +415,12 @@ namespace TestCAN
 		/// </summary>
 		private void use_post_offsets()
 		{
-			double num = Math.Sin((double)(xBox.Value - xOffset.Value) * (Math.PI / 180.0));
-			xOut.Value = (decimal)(Math.Asin(num) * (180.0 / Math.PI));
-			double num2 = Math.Sin((double)(yBox.Value - yOffset.Value) * (Math.PI / 180.0));
-			yOut.Value = (decimal)(Math.Asin(num2) * (180.0 / Math.PI));
-			double num3 = Math.Sin((double)(zBox.Value - zOffset.Value) * (Math.PI / 180.0));
-			zOut.Value = (decimal)(Math.Asin(num3) * (180.0 / Math.PI));
+			double xSine = Math.Sin((double)(xBox.Value - xOffset.Value) * (Math.PI / 180.0));
+			xOut.Value = (decimal)(Math.Asin(xSine) * (180.0 / Math.PI));
+			double ySine = Math.Sin((double)(yBox.Value - yOffset.Value) * (Math.PI / 180.0));
+			yOut.Value = (decimal)(Math.Asin(ySine) * (180.0 / Math.PI));
+			double zSine = Math.Sin((double)(zBox.Value - zOffset.Value) * (Math.PI / 180.0));
+			zOut.Value = (decimal)(Math.Asin(zSine) * (180.0 / Math.PI));
 			xrawOut.Value = xRaw.Value;
 			yrawOut.Value = yRaw.Value;
 			zrawOut.Value = zRaw.Value;
@@ -436,21 +436,18 @@ namespace TestCAN
 			xrawOut.Value = xRaw.Value - xOffset.Value;
 			yrawOut.Value = yRaw.Value - yOffset.Value;
 			zrawOut.Value = zRaw.Value - zOffset.Value;
-			double num = 1800.0;
-			double num2 = 1800.0;
-			double num3 = 1800.0;
-			double num4 = (double)xrawOut.Value / num;
-			double num5 = (double)yrawOut.Value / num2;
-			double num6 = (double)zrawOut.Value / num3;
-			double num7 = num4 * num4;
-			double num8 = num5 * num5;
-			double num9 = num6 * num6;
-			double num10 = Math.Sqrt(num8 + num9);
-			double num11 = Math.Sqrt(num7 + num9);
-			double num12 = Math.Sqrt(num7 + num8);
-			xOut.Value = (decimal)(Math.Atan(num4 / num10) * (180.0 / Math.PI));
-			yOut.Value = (decimal)(Math.Atan(num5 / num11) * (180.0 / Math.PI));
-			zOut.Value = (decimal)(Math.Atan(num6 / num12) * (-180.0 / Math.PI));
+			double x = (double)xrawOut.Value / 1800.0;
+			double y = (double)yrawOut.Value / 1800.0;
+			double z = (double)zrawOut.Value / 1800.0;
+			double xSquared = x * x;
+			double ySquared = y * y;
+			double zSquared = z * z;
+			double yzLength = Math.Sqrt(ySquared + zSquared);
+			double xzLength = Math.Sqrt(xSquared + zSquared);
+			double xyLength = Math.Sqrt(xSquared + ySquared);
+			xOut.Value = (decimal)(Math.Atan(x / yzLength) * (180.0 / Math.PI));
+			yOut.Value = (decimal)(Math.Atan(y / xzLength) * (180.0 / Math.PI));
+			zOut.Value = (decimal)(Math.Atan(z / xyLength) * (-180.0 / Math.PI));
 		}
 
 		/// <summary>
@@ -461,42 +458,42 @@ namespace TestCAN
 		/// </summary>
 		private decimal Calculate_Angle(double a, double b)
 		{
-			double d = 3240000.0 - (a * a + b * b);
-			double d2 = Math.Sqrt(d);
-			double d3 = Math.Asin(d2 / 1800.0);
-			return (decimal)(d3 * (180.0 / Math.PI));
+			double restSquared = 3240000.0 - (a * a + b * b);
+			double rest = Math.Sqrt(restSquared);
+			double angle = Math.Asin(rest / 1800.0);
+			return (decimal)(angle * (180.0 / Math.PI));
 		}
 
 		private void calculate_vectors()
 		{
-			double num = (double)xRaw.Value / 1800.0;
-			double num2 = (double)yRaw.Value / 1800.0;
-			double num3 = (double)zRaw.Value / 1800.0;
-			double num4 = num * num;
-			double num5 = num2 * num2;
-			double num6 = num3 * num3;
-			double d = num4 + num5 + num6;
-			double d2 = Math.Sqrt(d);
+			double x = (double)xRaw.Value / 1800.0;
+			double y = (double)yRaw.Value / 1800.0;
+			double z = (double)zRaw.Value / 1800.0;
+			double xSquared = x * x;
+			double ySquared = y * y;
+			double zSquared = z * z;
+			double lengthSquared = xSquared + ySquared + zSquared;
+			double length = Math.Sqrt(lengthSquared);
 			// Atan2 gives −180..180. It is shown both as 0..360 and as −360..0. Example: −30 shows
 			// as 330 and −30.
-			decimal num7 = (decimal)(Math.Atan2(num, num2) * (180.0 / Math.PI));
-			if (num7 < 0m)
+			decimal rotation = (decimal)(Math.Atan2(x, y) * (180.0 / Math.PI));
+			if (rotation < 0m)
 			{
-				rPosBox.Value = num7 + 360m;
-				rNegBox.Value = num7;
+				rPosBox.Value = rotation + 360m;
+				rNegBox.Value = rotation;
 			}
-			else if (num7 > 0m)
+			else if (rotation > 0m)
 			{
-				rPosBox.Value = num7;
-				rNegBox.Value = num7 - 360m;
+				rPosBox.Value = rotation;
+				rNegBox.Value = rotation - 360m;
 			}
 			else
 			{
-				rNegBox.Value = (rPosBox.Value = num7);
+				rNegBox.Value = rPosBox.Value = rotation;
 			}
 			// This is the angle between the z reading and the whole reading vector; 0° means
 			// gravity lies entirely on z.
-			gravBox.Value = (decimal)(Math.Acos(num3 / d2) * (180.0 / Math.PI));
+			gravBox.Value = (decimal)(Math.Acos(z / length) * (180.0 / Math.PI));
 		}
 
 		private byte Largest_value(float x, float y, float z)
@@ -551,7 +548,7 @@ namespace TestCAN
 					stepBox.Value = stepBox.Maximum;
 				}
 			}
-			else if (e.KeyCode == Keys.Next)
+			else if (e.KeyCode == Keys.PageDown)
 			{
 				if (stepBox.Value > stepBox.Minimum + stepBox.Increment * 10m)
 				{
