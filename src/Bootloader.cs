@@ -953,7 +953,7 @@ namespace TestCAN
                     // Display on Text Box
                     String outString = "";
 
-                    for (int i = 0; i < (long)lineCount; i++)
+                    for (int i = 0; i < lineCount; i++)
                     {
                         outString += ":    " + hexData[i].len.ToString("X2") + "   " + hexData[i].addr.ToString("X4") + "   " + hexData[i].type.ToString("X2") + "    ";
                         // Pads short records to 16 columns so the checksum column lines up under

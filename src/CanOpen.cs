@@ -502,7 +502,7 @@ namespace TestCAN
             // low 16 bits of the position are sent.
             inputHelp.ui1 = Convert.ToUInt32(positionBox.Value);
 
-            sendBuffer.DATA[0] = (byte)0x2B;
+            sendBuffer.DATA[0] = 0x2B;
             sendBuffer.DATA[1] = 0x11;
             sendBuffer.DATA[2] = 0x20;
             sendBuffer.DATA[3] = 0x02;

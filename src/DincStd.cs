@@ -99,7 +99,7 @@ namespace TestCAN
                         // X is a 10-bit magnitude: bits 0-1 of DATA[1] on top of DATA[0], with bit
                         // 4 of DATA[1] as the sign and a scale of 0.1 degree. For example,
                         // DATA[0]=0x2C and DATA[1]=0x11 give 0x12C=300, negative, so -30.0.
-                        ushort angleX = (ushort)(((ushort)((msg.DATA[1] & 0x03) << 8)) | msg.DATA[0]);
+                        ushort angleX = (ushort)(((msg.DATA[1] & 0x03) << 8) | msg.DATA[0]);
                         float fAngle = angleX;
 
                         if ((msg.DATA[1] & 0x10) == 0x10)
@@ -199,7 +199,7 @@ namespace TestCAN
                             ysGauge.CapText = "";
                             zsGauge.CapText = "";
                         }
-                        ushort angleX = (ushort)(((ushort)((msg.DATA[1] & 0x03) << 8)) | msg.DATA[0]);
+                        ushort angleX = (ushort)(((msg.DATA[1] & 0x03) << 8) | msg.DATA[0]);
                         float fAngle = angleX;
 
                         if ((msg.DATA[1] & 0x10) == 0x10)

@@ -36,7 +36,7 @@ namespace TestCAN
         }
         public inputHelper inputHelp;
 
-        public Miller(TPCANHandle handle = (TPCANHandle)PCANBasic.PCAN_NONEBUS)
+        public Miller(TPCANHandle handle = PCANBasic.PCAN_NONEBUS)
         {
             InitializeComponent();
             Can0ObjHandle = handle;
@@ -88,7 +88,7 @@ namespace TestCAN
                 // Any status other than OK, or a frame shorter than eight bytes from this encoder
                 // (source-address byte D6 plus the offset), stops the session. A short frame from
                 // another node on the bus matches none of the IDs below and is passed over.
-                if ((uint)this.Status != 0 || CANMsg.LEN < 8 && (CANMsg.ID & 0xFF) == 0xD6 + AddressOffset)
+                if (this.Status != TPCANStatus.PCAN_ERROR_OK || CANMsg.LEN < 8 && (CANMsg.ID & 0xFF) == 0xD6 + AddressOffset)
                 {
                     // Stop runs first, so the bus is released and both timers are off before the
                     // modal box blocks the UI thread.
@@ -227,7 +227,7 @@ namespace TestCAN
 
             // If Initialize fails, the buttons enabled above are disabled again and the read timer
             // is never started.
-            if ((uint)this.Status != 0)
+            if (this.Status != TPCANStatus.PCAN_ERROR_OK)
             {
                 System.Windows.Forms.MessageBox.Show("Cannot connect to specified CAN connection", "Connection error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 startBtn.Enabled = true;
